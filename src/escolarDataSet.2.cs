@@ -4,18 +4,10 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("escolarDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class escolarDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Profesores_ImpresionOrdenesPago_ExamenesDataTable : global::System.Data.TypedTableBase<Profesores_ImpresionOrdenesPago_ExamenesRow> {
             /// <summary>
             /// Builds the full column set for the table. Each column object is kept in its own

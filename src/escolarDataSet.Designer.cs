@@ -5,7 +5,403 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class escolarDataSet : global::System.Data.DataSet {
+        
+        private Profesores_ImpresionOrdenesPago_ExamenesDataTable tableProfesores_ImpresionOrdenesPago_Examenes;
+        
+        private Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable tableAgrega_Profesores_ImpresionOrdenesPago_Examenes;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public escolarDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public Profesores_ImpresionOrdenesPago_ExamenesDataTable Profesores_ImpresionOrdenesPago_Examenes {
+            get {
+                return this.tableProfesores_ImpresionOrdenesPago_Examenes;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable Agrega_Profesores_ImpresionOrdenesPago_Examenes {
+            get {
+                return this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            escolarDataSet cln = ((escolarDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        internal void InitVars() {
+            this.tableProfesores_ImpresionOrdenesPago_Examenes = ((Profesores_ImpresionOrdenesPago_ExamenesDataTable)(base.Tables["Profesores_ImpresionOrdenesPago_Examenes"]));
+            this.tableProfesores_ImpresionOrdenesPago_Examenes.InitVars();
+            this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes = ((Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable)(base.Tables["Agrega_Profesores_ImpresionOrdenesPago_Examenes"]));
+            this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "escolarDataSet";
+            this.Namespace = "http://tempuri.org/escolarDataSet.xsd";
+            this.tableProfesores_ImpresionOrdenesPago_Examenes = new Profesores_ImpresionOrdenesPago_ExamenesDataTable();
+            base.Tables.Add(this.tableProfesores_ImpresionOrdenesPago_Examenes);
+            this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes = new Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable();
+            base.Tables.Add(this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes);
+        }
+        
+        public partial class Profesores_ImpresionOrdenesPago_ExamenesDataTable : global::System.Data.TypedTableBase<Profesores_ImpresionOrdenesPago_ExamenesRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public Profesores_ImpresionOrdenesPago_ExamenesDataTable() {
+                this.TableName = "Profesores_ImpresionOrdenesPago_Examenes";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Profesores_ImpresionOrdenesPago_ExamenesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(Profesores_ImpresionOrdenesPago_ExamenesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                Profesores_ImpresionOrdenesPago_ExamenesDataTable cln = ((Profesores_ImpresionOrdenesPago_ExamenesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Profesores_ImpresionOrdenesPago_ExamenesDataTable();
+            }
+        }
+        
         public partial class Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable : global::System.Data.TypedTableBase<Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow> {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnentidad_academica;
+            
+            private global::System.Data.DataColumn columnrpe;
+            
+            private global::System.Data.DataColumn columnclave_nombramiento;
+            
+            private global::System.Data.DataColumn columnnombre_profesor;
+            
+            private global::System.Data.DataColumn columnmateria;
+            
+            private global::System.Data.DataColumn columnturno;
+            
+            private global::System.Data.DataColumn columntipo_examen1;
+            
+            private global::System.Data.DataColumn columnn_sustentantes1;
+            
+            private global::System.Data.DataColumn columncosto_unitario1;
+            
+            private global::System.Data.DataColumn columncosto_fijo1;
+            
+            private global::System.Data.DataColumn columntipo_examen2;
+            
+            private global::System.Data.DataColumn columnn_sustentantes2;
+            
+            private global::System.Data.DataColumn columncosto_unitario2;
+            
+            private global::System.Data.DataColumn columncosto_fijo2;
+            
+            private global::System.Data.DataColumn columntipo_examen3;
+            
+            private global::System.Data.DataColumn columnn_sustentantes3;
+            
+            private global::System.Data.DataColumn columncosto_unitario3;
+            
+            private global::System.Data.DataColumn columncosto_fijo3;
+            
+            private global::System.Data.DataColumn columntipo_examen4;
+            
+            private global::System.Data.DataColumn columnn_sustentantes4;
+            
+            private global::System.Data.DataColumn columncosto_unitario4;
+            
+            private global::System.Data.DataColumn columncosto_fijo4;
+            
+            private global::System.Data.DataColumn columntotal;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante01;
+            
+            private global::System.Data.DataColumn columnno_cuenta01;
+            
+            private global::System.Data.DataColumn columnno_recibo01;
+            
+            private global::System.Data.DataColumn columnfecha_examen01;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante02;
+            
+            private global::System.Data.DataColumn columnno_cuenta02;
+            
+            private global::System.Data.DataColumn columnno_recibo02;
+            
+            private global::System.Data.DataColumn columnfecha_examen02;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante03;
+            
+            private global::System.Data.DataColumn columnno_cuenta03;
+            
+            private global::System.Data.DataColumn columnno_recibo03;
+            
+            private global::System.Data.DataColumn columnfecha_examen03;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante04;
+            
+            private global::System.Data.DataColumn columnno_cuenta04;
+            
+            private global::System.Data.DataColumn columnno_recibo04;
+            
+            private global::System.Data.DataColumn columnfecha_examen04;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante05;
+            
+            private global::System.Data.DataColumn columnno_cuenta05;
+            
+            private global::System.Data.DataColumn columnno_recibo05;
+            
+            private global::System.Data.DataColumn columnfecha_examen05;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante06;
+            
+            private global::System.Data.DataColumn columnno_cuenta06;
+            
+            private global::System.Data.DataColumn columnno_recibo06;
+            
+            private global::System.Data.DataColumn columnfecha_examen06;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante07;
+            
+            private global::System.Data.DataColumn columnno_cuenta07;
+            
+            private global::System.Data.DataColumn columnno_recibo07;
+            
+            private global::System.Data.DataColumn columnfecha_examen07;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante08;
+            
+            private global::System.Data.DataColumn columnno_cuenta08;
+            
+            private global::System.Data.DataColumn columnno_recibo08;
+            
+            private global::System.Data.DataColumn columnfecha_examen08;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante09;
+            
+            private global::System.Data.DataColumn columnno_cuenta09;
+            
+            private global::System.Data.DataColumn columnno_recibo09;
+            
+            private global::System.Data.DataColumn columnfecha_examen09;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante10;
+            
+            private global::System.Data.DataColumn columnno_cuenta10;
+            
+            private global::System.Data.DataColumn columnno_recibo10;
+            
+            private global::System.Data.DataColumn columnfecha_examen10;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante11;
+            
+            private global::System.Data.DataColumn columnno_cuenta11;
+            
+            private global::System.Data.DataColumn columnno_recibo11;
+            
+            private global::System.Data.DataColumn columnfecha_examen11;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante12;
+            
+            private global::System.Data.DataColumn columnno_cuenta12;
+            
+            private global::System.Data.DataColumn columnno_recibo12;
+            
+            private global::System.Data.DataColumn columnfecha_examen12;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante13;
+            
+            private global::System.Data.DataColumn columnno_cuenta13;
+            
+            private global::System.Data.DataColumn columnno_recibo13;
+            
+            private global::System.Data.DataColumn columnfecha_examen13;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante14;
+            
+            private global::System.Data.DataColumn columnno_cuenta14;
+            
+            private global::System.Data.DataColumn columnno_recibo14;
+            
+            private global::System.Data.DataColumn columnfecha_examen14;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante15;
+            
+            private global::System.Data.DataColumn columnno_cuenta15;
+            
+            private global::System.Data.DataColumn columnno_recibo15;
+            
+            private global::System.Data.DataColumn columnfecha_examen15;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante16;
+            
+            private global::System.Data.DataColumn columnno_cuenta16;
+            
+            private global::System.Data.DataColumn columnno_recibo16;
+            
+            private global::System.Data.DataColumn columnfecha_examen16;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante17;
+            
+            private global::System.Data.DataColumn columnno_cuenta17;
+            
+            private global::System.Data.DataColumn columnno_recibo17;
+            
+            private global::System.Data.DataColumn columnfecha_examen17;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante18;
+            
+            private global::System.Data.DataColumn columnno_cuenta18;
+            
+            private global::System.Data.DataColumn columnno_recibo18;
+            
+            private global::System.Data.DataColumn columnfecha_examen18;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante19;
+            
+            private global::System.Data.DataColumn columnno_cuenta19;
+            
+            private global::System.Data.DataColumn columnno_recibo19;
+            
+            private global::System.Data.DataColumn columnfecha_examen19;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante20;
+            
+            private global::System.Data.DataColumn columnno_cuenta20;
+            
+            private global::System.Data.DataColumn columnno_recibo20;
+            
+            private global::System.Data.DataColumn columnfecha_examen20;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante21;
+            
+            private global::System.Data.DataColumn columnno_cuenta21;
+            
+            private global::System.Data.DataColumn columnno_recibo21;
+            
+            private global::System.Data.DataColumn columnfecha_examen21;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante22;
+            
+            private global::System.Data.DataColumn columnno_cuenta22;
+            
+            private global::System.Data.DataColumn columnno_recibo22;
+            
+            private global::System.Data.DataColumn columnfecha_examen22;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante23;
+            
+            private global::System.Data.DataColumn columnno_cuenta23;
+            
+            private global::System.Data.DataColumn columnno_recibo23;
+            
+            private global::System.Data.DataColumn columnfecha_examen23;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante24;
+            
+            private global::System.Data.DataColumn columnno_cuenta24;
+            
+            private global::System.Data.DataColumn columnno_recibo24;
+            
+            private global::System.Data.DataColumn columnfecha_examen24;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante25;
+            
+            private global::System.Data.DataColumn columnno_cuenta25;
+            
+            private global::System.Data.DataColumn columnno_recibo25;
+            
+            private global::System.Data.DataColumn columnfecha_examen25;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante26;
+            
+            private global::System.Data.DataColumn columnno_cuenta26;
+            
+            private global::System.Data.DataColumn columnno_recibo26;
+            
+            private global::System.Data.DataColumn columnfecha_examen26;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante27;
+            
+            private global::System.Data.DataColumn columnno_cuenta27;
+            
+            private global::System.Data.DataColumn columnno_recibo27;
+            
+            private global::System.Data.DataColumn columnfecha_examen27;
+            
+            private global::System.Data.DataColumn columnnombre_sustentante28;
+            
+            private global::System.Data.DataColumn columnno_cuenta28;
+            
+            private global::System.Data.DataColumn columnno_recibo28;
+            
+            private global::System.Data.DataColumn columnfecha_examen28;
+            
+            private global::System.Data.DataColumn columnformulo;
+            
+            private global::System.Data.DataColumn columnfecha;
+            
+            private global::System.Data.DataColumn columnencabezado;
+            
+            private global::System.Data.DataColumn columndescripcion_examen;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable() {
+                this.TableName = "Agrega_Profesores_ImpresionOrdenesPago_Examenes";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow);
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
@@ -314,6 +710,24 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
                 this.columnfecha = base.Columns["fecha"];
                 this.columnencabezado = base.Columns["encabezado"];
                 this.columndescripcion_examen = base.Columns["descripcion_examen"];
+            }
+        }
+        
+        public partial class Profesores_ImpresionOrdenesPago_ExamenesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal Profesores_ImpresionOrdenesPago_ExamenesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        public partial class Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }
