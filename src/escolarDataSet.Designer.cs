@@ -62,6 +62,25 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
             base.Tables.Add(this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes);
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            escolarDataSet ds = new escolarDataSet();
+            if ((xs.Contains(ds.Namespace) == false)) {
+                global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+                ds.WriteXmlSchema(stream);
+                stream.Position = 0;
+                xs.Add(global::System.Xml.Schema.XmlSchema.Read(stream, null));
+            }
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            return type;
+        }
+        
         public partial class Profesores_ImpresionOrdenesPago_ExamenesDataTable : global::System.Data.TypedTableBase<Profesores_ImpresionOrdenesPago_ExamenesRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -83,6 +102,12 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(Profesores_ImpresionOrdenesPago_ExamenesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return escolarDataSet.GetTypedDataSetSchema(xs);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -401,6 +426,12 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(Agrega_Profesores_ImpresionOrdenesPago_ExamenesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return escolarDataSet.GetTypedDataSetSchema(xs);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
