@@ -46,9 +46,13 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         internal void InitVars() {
             this.tableProfesores_ImpresionOrdenesPago_Examenes = ((Profesores_ImpresionOrdenesPago_ExamenesDataTable)(base.Tables["Profesores_ImpresionOrdenesPago_Examenes"]));
-            this.tableProfesores_ImpresionOrdenesPago_Examenes.InitVars();
+            if ((this.tableProfesores_ImpresionOrdenesPago_Examenes != null)) {
+                this.tableProfesores_ImpresionOrdenesPago_Examenes.InitVars();
+            }
             this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes = ((Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable)(base.Tables["Agrega_Profesores_ImpresionOrdenesPago_Examenes"]));
-            this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes.InitVars();
+            if ((this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes != null)) {
+                this.tableAgrega_Profesores_ImpresionOrdenesPago_Examenes.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

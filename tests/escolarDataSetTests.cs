@@ -112,6 +112,10 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos.Tests {
             global::Xunit.Assert.Equal(ColumnNames(dataSet.Profesores_ImpresionOrdenesPago_Examenes), ColumnNames(profesores));
             global::System.Data.DataTable agrega = global::Xunit.Assert.IsType<escolarDataSet.Agrega_Profesores_ImpresionOrdenesPago_ExamenesDataTable>(dataSet.Agrega_Profesores_ImpresionOrdenesPago_Examenes.Clone());
             global::Xunit.Assert.Equal(ColumnNames(dataSet.Agrega_Profesores_ImpresionOrdenesPago_Examenes), ColumnNames(agrega));
+            dataSet.Reset();
+            escolarDataSet emptied = global::Xunit.Assert.IsType<escolarDataSet>(dataSet.Clone());
+            global::Xunit.Assert.Empty(emptied.Tables);
+            global::Xunit.Assert.Null(emptied.Profesores_ImpresionOrdenesPago_Examenes);
         }
     }
 }
