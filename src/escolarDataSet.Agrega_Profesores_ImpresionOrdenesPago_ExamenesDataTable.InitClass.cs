@@ -475,10 +475,10 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos
                 // all 28 candidate slots, so their ordinals are 136 to 139.
                 this.columnformulo.MaxLength = 200;
                 this.columnfecha.MaxLength = 300;
-                // 2147483647 is int.MaxValue, so encabezado is the only text column with no
+                // At int.MaxValue, encabezado is the only text column with no
                 // practical length cap. Anything that copies this value into a smaller field has
                 // to do its own truncation.
-                this.columnencabezado.MaxLength = 2147483647;
+                this.columnencabezado.MaxLength = int.MaxValue;
                 // descripcion_examen is capped at 100 characters, and assigning a longer value
                 // throws.
                 this.columndescripcion_examen.MaxLength = 100;

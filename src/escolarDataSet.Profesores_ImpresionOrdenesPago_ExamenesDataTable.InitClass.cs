@@ -469,9 +469,9 @@ namespace ImprimirOrdenPagoProfesor_ExamenesAlumnos {
                 this.columnfecha_examen28.MaxLength = 50;
                 this.columnformulo.MaxLength = 200;
                 this.columnfecha.MaxLength = 300;
-                // 2147483647 is Int32.MaxValue, so `encabezado` has no practical length limit. Any
+                // At int.MaxValue, `encabezado` has no practical length limit. Any
                 // other column throws ArgumentException when a longer string is assigned.
-                this.columnencabezado.MaxLength = 2147483647;
+                this.columnencabezado.MaxLength = int.MaxValue;
                 this.columndescripcion_examen.MaxLength = 100;
                 this.columnclave_materia.MaxLength = 10;
                 this.columnclave_grupo.MaxLength = 10;
